@@ -1,0 +1,69 @@
+using System;
+using System.Net;
+using System.ServiceModel;
+
+namespace CalriVel
+{
+  public static class TLSHelper
+  {
+    public static void ExecuteWithTLS12Enabled(Action akcja)
+    {
+      // Wraps the action so it shares the generic save and restore path, discarding the null
+      // result.
+      TLSHelper.ExecuteWithTLS12Enabled<object>((Func<object>) (() =>
+      {
+        akcja();
+        return (object) null;
+      }));
+    }
+
+    public static T ExecuteWithTLS12Enabled<T>(Func<T> akcja)
+    {
+      // A null delegate runs nothing and returns default(T).
+      if (akcja == null)
+        return default (T);
+      SecurityProtocolType? nullable1 = new SecurityProtocolType?();
+      try
+      {
+        nullable1 = new SecurityProtocolType?(ServicePointManager.SecurityProtocol);
+        // A failure to enable Tls12 is ignored and the work still runs.
+        try
+        {
+          SecurityProtocolType? securityProtocol1 = nullable1;
+          SecurityProtocolType? nullable2 = securityProtocol1.HasValue ? new SecurityProtocolType?(securityProtocol1.GetValueOrDefault() & SecurityProtocolType.Tls12) : new SecurityProtocolType?();
+          // Tls12 is added to the existing flags, never replaced, so protocols that were already
+          // enabled stay on during the call.
+          if (nullable2.GetValueOrDefault() != SecurityProtocolType.Tls12 || !nullable2.HasValue)
+            ServicePointManager.SecurityProtocol |= SecurityProtocolType.Tls12;
+        }
+        catch
+        {
+        }
+        try
+        {
+          return akcja();
+        }
+        catch (Exception)
+        {
+          throw;
+        }
+      }
+      finally
+      {
+        // Restores only when the setting changed and was read successfully.
+        // ServicePointManager.SecurityProtocol is process-wide, so other threads using it during
+        // the call also see TLS 1.2.
+        if (nullable1.HasValue && ServicePointManager.SecurityProtocol != nullable1.Value)
+        {
+          try
+          {
+            ServicePointManager.SecurityProtocol = nullable1.Value;
+          }
+          catch
+          {
+          }
+        }
+      }
+    }
+  }
+}
