@@ -321,10 +321,10 @@ namespace CalriVel {
 						// An element without a value is appended by name alone, without the "Pole
 						// ... jest niepoprawne." wrapper.
 						if (elmtVal.Length > 0) {
+							opisElmt.Append(elmtNm);
 							if (opisElmt.Length > 0) {
 								opisElmt.Append(spacja);
 							}
-							opisElmt.Append(elmtNm);
 							opisElmt.AppendFormat(formatWartosc, elmtVal);
 							// For E101 the element text is appended bare, while every other code
 							// wraps it as "Pole X (v) jest niepoprawne.". For example, RuleId E805
