@@ -3,7 +3,6 @@ namespace CalriVel.BrareDex {
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Diagnostics;
-    using System.Xml;
     using System.Xml.Serialization;
     
     [GeneratedCode("System.Xml", "4.0.30319.18033")]
