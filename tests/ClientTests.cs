@@ -58,6 +58,7 @@ namespace CalriVel.Tests {
 			var watch = Stopwatch.StartNew();
 			calriVel.PobierzSaldo(Saldo(), out response, out text);
 			watch.Stop();
+			GC.KeepAlive(silent);
 			listener.Stop();
 			Assert.Contains("timed out", response);
 			Assert.InRange(watch.Elapsed.TotalSeconds, 0, 15);
