@@ -19,10 +19,6 @@ namespace CalriVel.Tests {
 			this.certificates = certificates;
 		}
 
-		static string Saldo() {
-			return File.ReadAllText(Certificates.Local(Path.Combine("requests", "saldo.xml")));
-		}
-
 		[Fact]
 		public void UstawCertyfikatKlienta_FindsTheThumbprintInMyInAnyCase() {
 			Assert.True(new CalriVelObject().UstawCertyfikatKlienta(certificates.Client.Thumbprint.ToLowerInvariant()));
@@ -49,14 +45,14 @@ namespace CalriVel.Tests {
 
 		[Fact]
 		public void UstawTimeout_EndsACallToAServerThatNeverAnswers() {
-			var endpoint = Certificates.Endpoint();
+			var endpoint = new cdcws00101PortClient("cdc.001.01SOAPwss").Endpoint.Address.Uri;
 			var listener = new TcpListener(IPAddress.Parse(endpoint.Host), endpoint.Port);
 			listener.Start();
 			var silent = listener.AcceptSocketAsync();
 			var calriVel = certificates.Connected();
 			calriVel.UstawTimeout(new IntPtr(1));
 			var watch = Stopwatch.StartNew();
-			calriVel.PobierzSaldo(Saldo(), out response, out text);
+			calriVel.PobierzSaldo(JobTests.Sample("saldo.xml"), out response, out text);
 			watch.Stop();
 			GC.KeepAlive(silent);
 			listener.Stop();
@@ -66,7 +62,7 @@ namespace CalriVel.Tests {
 
 		[Fact]
 		public void ACallWithNothingListeningSaysThereIsNoConnection() {
-			certificates.Connected().PobierzSaldo(Saldo(), out response, out text);
+			certificates.Connected().PobierzSaldo(JobTests.Sample("saldo.xml"), out response, out text);
 			Assert.StartsWith("Brak aktywnego połączenia", response);
 			Assert.Equal("", text);
 		}

@@ -1,10 +1,7 @@
 using System;
-using System.Configuration;
 using System.IO;
-using System.Linq;
 using System.Security.Cryptography.X509Certificates;
 using System.ServiceModel;
-using System.ServiceModel.Configuration;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -42,12 +39,6 @@ namespace CalriVel.Tests {
 			calriVel.UstawCertyfikatKlienta(Client.Thumbprint);
 			calriVel.UstawCertyfikatSerwera(Server.Thumbprint);
 			return calriVel;
-		}
-
-		/// <summary>The address that the config gives the library's endpoint.</summary>
-		public static Uri Endpoint() {
-			var client = (ClientSection)ConfigurationManager.GetSection("system.serviceModel/client");
-			return client.Endpoints.Cast<ChannelEndpointElement>().First(e => e.Name == "cdc.001.01SOAPwss").Address;
 		}
 	}
 

@@ -19,7 +19,7 @@ namespace CalriVel.Tests {
 			calriVel = certificates.Connected();
 		}
 
-		static string Sample(string name) {
+		internal static string Sample(string name) {
 			return File.ReadAllText(Certificates.Local(Path.Combine("requests", name)));
 		}
 
