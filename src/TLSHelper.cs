@@ -6,6 +6,11 @@ namespace CalriVel
 {
   public static class TLSHelper
   {
+    // Calls that overlap share the setting saved by the first of them; the last to end restores it.
+    private static readonly object blokada = new object();
+    private static int aktywne;
+    private static SecurityProtocolType? zapisany;
+
     public static void ExecuteWithTLS12Enabled(Action akcja)
     {
       // Wraps the action so it shares the generic save and restore path, discarding the null
@@ -25,19 +30,24 @@ namespace CalriVel
       SecurityProtocolType? nullable1 = new SecurityProtocolType?();
       try
       {
-        nullable1 = new SecurityProtocolType?(ServicePointManager.SecurityProtocol);
-        // A failure to enable Tls12 is ignored and the work still runs.
-        try
+        lock (TLSHelper.blokada)
         {
-          SecurityProtocolType? securityProtocol1 = nullable1;
-          SecurityProtocolType? nullable2 = securityProtocol1.HasValue ? new SecurityProtocolType?(securityProtocol1.GetValueOrDefault() & SecurityProtocolType.Tls12) : new SecurityProtocolType?();
-          // Tls12 is added to the existing flags, never replaced, so protocols that were already
-          // enabled stay on during the call.
-          if (nullable2.GetValueOrDefault() != SecurityProtocolType.Tls12 || !nullable2.HasValue)
-            ServicePointManager.SecurityProtocol |= SecurityProtocolType.Tls12;
-        }
-        catch
-        {
+          if (TLSHelper.aktywne++ == 0)
+            TLSHelper.zapisany = new SecurityProtocolType?(ServicePointManager.SecurityProtocol);
+          nullable1 = TLSHelper.zapisany;
+          // A failure to enable Tls12 is ignored and the work still runs.
+          try
+          {
+            SecurityProtocolType? securityProtocol1 = nullable1;
+            SecurityProtocolType? nullable2 = securityProtocol1.HasValue ? new SecurityProtocolType?(securityProtocol1.GetValueOrDefault() & SecurityProtocolType.Tls12) : new SecurityProtocolType?();
+            // Tls12 is added to the existing flags, never replaced, so protocols that were already
+            // enabled stay on during the call.
+            if (nullable2.GetValueOrDefault() != SecurityProtocolType.Tls12 || !nullable2.HasValue)
+              ServicePointManager.SecurityProtocol |= SecurityProtocolType.Tls12;
+          }
+          catch
+          {
+          }
         }
         try
         {
@@ -50,17 +60,20 @@ namespace CalriVel
       }
       finally
       {
-        // Restores only when the setting changed and was read successfully.
-        // ServicePointManager.SecurityProtocol is process-wide, so other threads using it during
-        // the call also see TLS 1.2.
-        if (nullable1.HasValue && ServicePointManager.SecurityProtocol != nullable1.Value)
+        // Restores only when the last overlapping call ends, the setting changed and was read
+        // successfully. ServicePointManager.SecurityProtocol is process-wide, so other threads
+        // using it during the call also see TLS 1.2.
+        lock (TLSHelper.blokada)
         {
-          try
+          if (--TLSHelper.aktywne == 0 && nullable1.HasValue && ServicePointManager.SecurityProtocol != nullable1.Value)
           {
-            ServicePointManager.SecurityProtocol = nullable1.Value;
-          }
-          catch
-          {
+            try
+            {
+              ServicePointManager.SecurityProtocol = nullable1.Value;
+            }
+            catch
+            {
+            }
           }
         }
       }

@@ -4,6 +4,8 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
 using System.Xml;
 using CalriVel.BrareDex;
 using Xunit;
@@ -74,6 +76,34 @@ namespace CalriVel.Tests {
 			try {
 				var inside = TLSHelper.ExecuteWithTLS12Enabled(() => ServicePointManager.SecurityProtocol);
 				Assert.Equal(SecurityProtocolType.Tls | SecurityProtocolType.Tls12, inside);
+				Assert.Equal(SecurityProtocolType.Tls, ServicePointManager.SecurityProtocol);
+			} finally {
+				ServicePointManager.SecurityProtocol = original;
+			}
+		}
+
+		[Fact]
+		public void ExecuteWithTLS12Enabled_KeepsTls12OnUntilTheLastOverlappingCallEnds() {
+			var original = ServicePointManager.SecurityProtocol;
+			ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls;
+			var firstInside = new ManualResetEventSlim();
+			var secondInside = new ManualResetEventSlim();
+			var firstEnded = new ManualResetEventSlim();
+			try {
+				var second = Task.Run(() => {
+					firstInside.Wait();
+					return TLSHelper.ExecuteWithTLS12Enabled(() => {
+						secondInside.Set();
+						firstEnded.Wait();
+						return ServicePointManager.SecurityProtocol;
+					});
+				});
+				TLSHelper.ExecuteWithTLS12Enabled(() => {
+					firstInside.Set();
+					secondInside.Wait();
+				});
+				firstEnded.Set();
+				Assert.Equal(SecurityProtocolType.Tls | SecurityProtocolType.Tls12, second.Result);
 				Assert.Equal(SecurityProtocolType.Tls, ServicePointManager.SecurityProtocol);
 			} finally {
 				ServicePointManager.SecurityProtocol = original;
