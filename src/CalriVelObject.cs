@@ -326,11 +326,12 @@ namespace CalriVel {
 								opisElmt.Append(spacja);
 							}
 							opisElmt.AppendFormat(formatWartosc, elmtVal);
-							// For E101 the element text is appended bare, while every other code
-							// wraps it as "Pole X (v) jest niepoprawne.". For example, RuleId E805
-							// with ElmtNm DbtrAcct and ElmtVal 123 gives "E805: Błędny format
-							// rachunku. Pole DbtrAcct (123) jest niepoprawne.".
-							if (bladInfo.CompareTo(errorNiepoprawnyRachunek) == 0) {
+							// For E101, and for the MsgId sentence, the element text is appended
+							// bare, while every other code wraps it as "Pole X (v) jest
+							// niepoprawne.". For example, RuleId E805 with ElmtNm DbtrAcct and
+							// ElmtVal 123 gives "E805: Błędny format rachunku. Pole DbtrAcct (123)
+							// jest niepoprawne.".
+							if (bladInfo.CompareTo(errorNiepoprawnyRachunek) == 0 || elmtNm.CompareTo(bladMsgIdPrzyjazny) == 0) {
 								opisyBledow.Append(opisElmt.ToString());
 							} else {
 								opisyBledow.AppendFormat(formatPole, opisElmt.ToString());
