@@ -83,7 +83,7 @@ namespace CalriVel.Tests {
 		}
 
 		[Fact]
-		public void ExecuteWithTLS12Enabled_KeepsTls12OnUntilTheLastOverlappingCallEnds() {
+		public async Task ExecuteWithTLS12Enabled_KeepsTls12OnUntilTheLastOverlappingCallEnds() {
 			var original = ServicePointManager.SecurityProtocol;
 			ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls;
 			var firstInside = new ManualResetEventSlim();
@@ -103,7 +103,7 @@ namespace CalriVel.Tests {
 					secondInside.Wait();
 				});
 				firstEnded.Set();
-				Assert.Equal(SecurityProtocolType.Tls | SecurityProtocolType.Tls12, second.Result);
+				Assert.Equal(SecurityProtocolType.Tls | SecurityProtocolType.Tls12, await second);
 				Assert.Equal(SecurityProtocolType.Tls, ServicePointManager.SecurityProtocol);
 			} finally {
 				ServicePointManager.SecurityProtocol = original;
