@@ -15,11 +15,11 @@ namespace CalriVel
     {
       // Wraps the action so it shares the generic save and restore path, discarding the null
       // result.
-      TLSHelper.ExecuteWithTLS12Enabled<object>((Func<object>) (() =>
+      TLSHelper.ExecuteWithTLS12Enabled<object>(() =>
       {
         akcja();
-        return (object) null;
-      }));
+        return null;
+      });
     }
 
     public static T ExecuteWithTLS12Enabled<T>(Func<T> akcja)
@@ -27,36 +27,27 @@ namespace CalriVel
       // A null delegate runs nothing and returns default(T).
       if (akcja == null)
         return default (T);
-      SecurityProtocolType? nullable1 = new SecurityProtocolType?();
+      SecurityProtocolType? poprzedni = null;
       try
       {
         lock (TLSHelper.blokada)
         {
           if (TLSHelper.aktywne++ == 0)
-            TLSHelper.zapisany = new SecurityProtocolType?(ServicePointManager.SecurityProtocol);
-          nullable1 = TLSHelper.zapisany;
+            TLSHelper.zapisany = ServicePointManager.SecurityProtocol;
+          poprzedni = TLSHelper.zapisany;
           // A failure to enable Tls12 is ignored and the work still runs.
           try
           {
-            SecurityProtocolType? securityProtocol1 = nullable1;
-            SecurityProtocolType? nullable2 = securityProtocol1.HasValue ? new SecurityProtocolType?(securityProtocol1.GetValueOrDefault() & SecurityProtocolType.Tls12) : new SecurityProtocolType?();
             // Tls12 is added to the existing flags, never replaced, so protocols that were already
             // enabled stay on during the call.
-            if (nullable2.GetValueOrDefault() != SecurityProtocolType.Tls12 || !nullable2.HasValue)
+            if ((poprzedni & SecurityProtocolType.Tls12) != SecurityProtocolType.Tls12)
               ServicePointManager.SecurityProtocol |= SecurityProtocolType.Tls12;
           }
           catch
           {
           }
         }
-        try
-        {
-          return akcja();
-        }
-        catch (Exception)
-        {
-          throw;
-        }
+        return akcja();
       }
       finally
       {
@@ -65,11 +56,11 @@ namespace CalriVel
         // using it during the call also see TLS 1.2.
         lock (TLSHelper.blokada)
         {
-          if (--TLSHelper.aktywne == 0 && nullable1.HasValue && ServicePointManager.SecurityProtocol != nullable1.Value)
+          if (--TLSHelper.aktywne == 0 && poprzedni.HasValue && ServicePointManager.SecurityProtocol != poprzedni.Value)
           {
             try
             {
-              ServicePointManager.SecurityProtocol = nullable1.Value;
+              ServicePointManager.SecurityProtocol = poprzedni.Value;
             }
             catch
             {
