@@ -186,8 +186,8 @@ namespace CalriVel {
 				// domain, because WCF reads its configuration section once and keeps it. Any
 				// failure, including the property being absent on the running framework, only
 				// returns false.
-				var appDomainManager = typeof(AppDomain).GetProperty("FusionStore", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(AppDomain.CurrentDomain, null) as AppDomainSetup;
-				appDomainManager.ConfigurationFile = sciezkaDoPliku;
+				var appDomainSetup = typeof(AppDomain).GetProperty("FusionStore", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(AppDomain.CurrentDomain, null) as AppDomainSetup;
+				appDomainSetup.ConfigurationFile = sciezkaDoPliku;
 				return true;
 			} catch (Exception) {
 				return false;
@@ -1010,9 +1010,9 @@ namespace CalriVel {
 							for (int i = 0; i < ile; i++) {
 								// Each transaction adds "status|;reason|;". For example, two
 								// entries with statuses 3 and 5 give "3|;R1|;5|;R2|;". The status
-								// is written as an integer because of the IntPtr cast.
+								// is written as an integer because of the int cast.
 								informacja.AppendFormat("{0}|;{1}|;",
-													 (IntPtr)(int)resp.DomesticTransferResponse1.Document.CstmrPmtStsRpt.OrgnlPmtInfAndSts[0].TxInfAndSts[i].TxSts,
+													 (int)resp.DomesticTransferResponse1.Document.CstmrPmtStsRpt.OrgnlPmtInfAndSts[0].TxInfAndSts[i].TxSts,
 													 resp.DomesticTransferResponse1.Document.CstmrPmtStsRpt.OrgnlPmtInfAndSts[0].TxInfAndSts[i].StsRsnInf[0].Rsn.Item);
 							}
 							response = informacja.ToString();
@@ -1104,8 +1104,8 @@ namespace CalriVel {
 						// The whole report is returned as XML in additionalInfo, and status stays
 						// at its initial 12 on success because no status is extracted here.
 						System.IO.StringWriter output = new System.IO.StringWriter();
-						XmlSerializer requstSerializer = new XmlSerializer(typeof(GetPaymentStatusReportResponseType));
-						requstSerializer.Serialize(output, resp.GetPaymentStatusReportResponse1);
+						XmlSerializer wynikSerializer = new XmlSerializer(typeof(GetPaymentStatusReportResponseType));
+						wynikSerializer.Serialize(output, resp.GetPaymentStatusReportResponse1);
 						additionalInfo = output.ToString();
 						output.Flush();
 					}
