@@ -78,22 +78,22 @@ namespace CalriVel.Tests {
 
 		[Fact]
 		public void WyslijTransakcje_GivesTheTransfersStatusAndReason() {
-			calriVel.WyslijTransakcje(Sample("przelew.xml").Replace("PRZELEW-0001", "J8"), out response, out status);
+			calriVel.WyslijTransakcje(Sample("przelew.xml").Replace("PRZELEW-0001", "PRZELEW-1"), out response, out status);
 			Assert.Equal(3, (int)status); // ACCP
 			Assert.Equal(Accepted, response);
 		}
 
 		[Fact]
 		public void WyslijPaczke_GivesTheFirstStatusAndEachTransactionsStatusAndReason() {
-			Batch("J9");
+			Batch("PACZKA-1");
 			Assert.Equal(3, (int)status);
 			Assert.Equal("3|;" + Accepted + "|;1|;AC01|;", response); // ACCP, then RJCT
 		}
 
 		[Fact]
 		public void PobierzStatusTransakcji_GivesTheFirstTransactionOfTheMessage() {
-			Batch("J10");
-			calriVel.PobierzStatusTransakcji(Sample("status.xml").Replace("PACZKA-0001", "J10"), out response, out status, out text);
+			Batch("STATUS-1");
+			calriVel.PobierzStatusTransakcji(Sample("status.xml").Replace("PACZKA-0001", "STATUS-1"), out response, out status, out text);
 			Assert.Equal("", response);
 			Assert.Equal(3, (int)status);
 			Assert.Equal(Accepted, text);
@@ -101,8 +101,8 @@ namespace CalriVel.Tests {
 
 		[Fact]
 		public void PobierzStatusTransakcjiEx_GivesTheTransactionOfTheReferenceOr11() {
-			Batch("J11");
-			var request = Sample("status.xml").Replace("PACZKA-0001", "J11");
+			Batch("STATUS-EX-1");
+			var request = Sample("status.xml").Replace("PACZKA-0001", "STATUS-EX-1");
 			calriVel.PobierzStatusTransakcjiEx(request, "FV-2026-103", out response, out status, out text);
 			Assert.Equal(1, (int)status);
 			Assert.Equal("AC01", text);
@@ -114,12 +114,12 @@ namespace CalriVel.Tests {
 
 		[Fact]
 		public void PobierzStatusTransakcjiZbiorczo_GivesTheWholeReportAndStatus12() {
-			Batch("J12");
-			calriVel.PobierzStatusTransakcjiZbiorczo(Sample("status.xml").Replace("PACZKA-0001", "J12"), out response, out status, out text);
+			Batch("ZBIORCZO-1");
+			calriVel.PobierzStatusTransakcjiZbiorczo(Sample("status.xml").Replace("PACZKA-0001", "ZBIORCZO-1"), out response, out status, out text);
 			Assert.Equal(12, (int)status);
 			XNamespace pain002 = "urn:iso:std:iso:20022:tech:xsd:pain.002.001.03";
 			var report = XDocument.Parse(text);
-			Assert.Equal("J12", report.Descendants(pain002 + "OrgnlMsgId").Single().Value);
+			Assert.Equal("ZBIORCZO-1", report.Descendants(pain002 + "OrgnlMsgId").Single().Value);
 			Assert.Equal(new[] { "FV-2026-102", "FV-2026-103" }, report.Descendants(pain002 + "OrgnlEndToEndId").Select(e => e.Value));
 		}
 
