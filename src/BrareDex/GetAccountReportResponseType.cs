@@ -14,7 +14,7 @@ namespace CalriVel.BrareDex {
     public class GetAccountReportResponseType : object, INotifyPropertyChanged {
         
         private Document4 documentField;
-        private System.ComponentModel.PropertyChangedEventHandler cb;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
 
         [XmlElement(Namespace="urn:iso:std:iso:20022:tech:xsd:camt.052.001.02", Order=0)]
         public Document4 Document {
@@ -30,30 +30,30 @@ namespace CalriVel.BrareDex {
         public event PropertyChangedEventHandler PropertyChanged {
             add {
                 PropertyChangedEventHandler prevPropertyChanged;
-                PropertyChangedEventHandler desiredPropertyChanged = cb;
+                PropertyChangedEventHandler desiredPropertyChanged = propertyChangedField;
                 do {
                     prevPropertyChanged = desiredPropertyChanged;
                     PropertyChangedEventHandler newPropertyChanged = 
                         (PropertyChangedEventHandler)System.Delegate.Combine(prevPropertyChanged, value);
                     desiredPropertyChanged = 
-                        System.Threading.Interlocked.CompareExchange(ref cb, newPropertyChanged, prevPropertyChanged);
+                        System.Threading.Interlocked.CompareExchange(ref propertyChangedField, newPropertyChanged, prevPropertyChanged);
                 } while ((object)desiredPropertyChanged != (object)prevPropertyChanged);
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler prevPropertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler desiredPropertyChanged = cb;
+                System.ComponentModel.PropertyChangedEventHandler desiredPropertyChanged = propertyChangedField;
                 do {
                     prevPropertyChanged = desiredPropertyChanged;
                     System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = 
                         (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(prevPropertyChanged, value);
                     desiredPropertyChanged = 
-                        System.Threading.Interlocked.CompareExchange(ref cb, newPropertyChanged, prevPropertyChanged);
+                        System.Threading.Interlocked.CompareExchange(ref propertyChangedField, newPropertyChanged, prevPropertyChanged);
                 } while ((object)desiredPropertyChanged != (object)prevPropertyChanged);
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = cb;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -68,7 +68,7 @@ namespace CalriVel.BrareDex {
     public class Document4 : object, INotifyPropertyChanged {
         
         private BankToCustomerAccountReportV02 bkToCstmrAcctRptField;
-        private System.ComponentModel.PropertyChangedEventHandler cc;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
 
         [XmlElement(Order=0)]
         public BankToCustomerAccountReportV02 BkToCstmrAcctRpt {
@@ -84,30 +84,30 @@ namespace CalriVel.BrareDex {
         public event PropertyChangedEventHandler PropertyChanged {
             add {
                 PropertyChangedEventHandler prevPropertyChanged;
-                PropertyChangedEventHandler desiredPropertyChanged = cc;
+                PropertyChangedEventHandler desiredPropertyChanged = propertyChangedField;
                 do {
                     prevPropertyChanged = desiredPropertyChanged;
                     PropertyChangedEventHandler newPropertyChanged = 
                         (PropertyChangedEventHandler)System.Delegate.Combine(prevPropertyChanged, value);
                     desiredPropertyChanged = 
-                        System.Threading.Interlocked.CompareExchange(ref cc, newPropertyChanged, prevPropertyChanged);
+                        System.Threading.Interlocked.CompareExchange(ref propertyChangedField, newPropertyChanged, prevPropertyChanged);
                 } while ((object)desiredPropertyChanged != (object)prevPropertyChanged);
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler prevPropertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler desiredPropertyChanged = cc;
+                System.ComponentModel.PropertyChangedEventHandler desiredPropertyChanged = propertyChangedField;
                 do {
                     prevPropertyChanged = desiredPropertyChanged;
                     System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = 
                         (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(prevPropertyChanged, value);
                     desiredPropertyChanged = 
-                        System.Threading.Interlocked.CompareExchange(ref cc, newPropertyChanged, prevPropertyChanged);
+                        System.Threading.Interlocked.CompareExchange(ref propertyChangedField, newPropertyChanged, prevPropertyChanged);
                 } while ((object)desiredPropertyChanged != (object)prevPropertyChanged);
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = cc;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -124,7 +124,7 @@ namespace CalriVel.BrareDex {
         private GroupHeader42 grpHdrField;
         
         private AccountReport11[] rptField;
-        private System.ComponentModel.PropertyChangedEventHandler cd;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
 
         [XmlElement(Order=0)]
         public GroupHeader42 GrpHdr {
@@ -151,30 +151,30 @@ namespace CalriVel.BrareDex {
         public event PropertyChangedEventHandler PropertyChanged {
             add {
                 PropertyChangedEventHandler prevPropertyChanged;
-                PropertyChangedEventHandler desiredPropertyChanged = cd;
+                PropertyChangedEventHandler desiredPropertyChanged = propertyChangedField;
                 do {
                     prevPropertyChanged = desiredPropertyChanged;
                     PropertyChangedEventHandler newPropertyChanged = 
                         (PropertyChangedEventHandler)System.Delegate.Combine(prevPropertyChanged, value);
                     desiredPropertyChanged = 
-                        System.Threading.Interlocked.CompareExchange(ref cd, newPropertyChanged, prevPropertyChanged);
+                        System.Threading.Interlocked.CompareExchange(ref propertyChangedField, newPropertyChanged, prevPropertyChanged);
                 } while ((object)desiredPropertyChanged != (object)prevPropertyChanged);
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler prevPropertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler desiredPropertyChanged = cd;
+                System.ComponentModel.PropertyChangedEventHandler desiredPropertyChanged = propertyChangedField;
                 do {
                     prevPropertyChanged = desiredPropertyChanged;
                     System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = 
                         (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(prevPropertyChanged, value);
                     desiredPropertyChanged = 
-                        System.Threading.Interlocked.CompareExchange(ref cd, newPropertyChanged, prevPropertyChanged);
+                        System.Threading.Interlocked.CompareExchange(ref propertyChangedField, newPropertyChanged, prevPropertyChanged);
                 } while ((object)desiredPropertyChanged != (object)prevPropertyChanged);
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = cd;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -197,7 +197,7 @@ namespace CalriVel.BrareDex {
         private Pagination msgPgntnField;
         
         private string addtlInfField;
-        private System.ComponentModel.PropertyChangedEventHandler ce;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
 
         [XmlElement(Order=0)]
         public string MsgId {
@@ -257,30 +257,30 @@ namespace CalriVel.BrareDex {
         public event PropertyChangedEventHandler PropertyChanged {
             add {
                 PropertyChangedEventHandler prevPropertyChanged;
-                PropertyChangedEventHandler desiredPropertyChanged = ce;
+                PropertyChangedEventHandler desiredPropertyChanged = propertyChangedField;
                 do {
                     prevPropertyChanged = desiredPropertyChanged;
                     PropertyChangedEventHandler newPropertyChanged = 
                         (PropertyChangedEventHandler)System.Delegate.Combine(prevPropertyChanged, value);
                     desiredPropertyChanged = 
-                        System.Threading.Interlocked.CompareExchange(ref ce, newPropertyChanged, prevPropertyChanged);
+                        System.Threading.Interlocked.CompareExchange(ref propertyChangedField, newPropertyChanged, prevPropertyChanged);
                 } while ((object)desiredPropertyChanged != (object)prevPropertyChanged);
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler prevPropertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler desiredPropertyChanged = ce;
+                System.ComponentModel.PropertyChangedEventHandler desiredPropertyChanged = propertyChangedField;
                 do {
                     prevPropertyChanged = desiredPropertyChanged;
                     System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = 
                         (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(prevPropertyChanged, value);
                     desiredPropertyChanged = 
-                        System.Threading.Interlocked.CompareExchange(ref ce, newPropertyChanged, prevPropertyChanged);
+                        System.Threading.Interlocked.CompareExchange(ref propertyChangedField, newPropertyChanged, prevPropertyChanged);
                 } while ((object)desiredPropertyChanged != (object)prevPropertyChanged);
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = ce;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -303,7 +303,7 @@ namespace CalriVel.BrareDex {
         private string ctryOfResField;
         
         private ContactDetails2 ctctDtlsField;
-        private System.ComponentModel.PropertyChangedEventHandler cf;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
 
         [XmlElement(Order=0)]
         public string Nm {
@@ -363,30 +363,30 @@ namespace CalriVel.BrareDex {
         public event PropertyChangedEventHandler PropertyChanged {
             add {
                 PropertyChangedEventHandler prevPropertyChanged;
-                PropertyChangedEventHandler desiredPropertyChanged = cf;
+                PropertyChangedEventHandler desiredPropertyChanged = propertyChangedField;
                 do {
                     prevPropertyChanged = desiredPropertyChanged;
                     PropertyChangedEventHandler newPropertyChanged = 
                         (PropertyChangedEventHandler)System.Delegate.Combine(prevPropertyChanged, value);
                     desiredPropertyChanged = 
-                        System.Threading.Interlocked.CompareExchange(ref cf, newPropertyChanged, prevPropertyChanged);
+                        System.Threading.Interlocked.CompareExchange(ref propertyChangedField, newPropertyChanged, prevPropertyChanged);
                 } while ((object)desiredPropertyChanged != (object)prevPropertyChanged);
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler prevPropertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler desiredPropertyChanged = cf;
+                System.ComponentModel.PropertyChangedEventHandler desiredPropertyChanged = propertyChangedField;
                 do {
                     prevPropertyChanged = desiredPropertyChanged;
                     System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = 
                         (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(prevPropertyChanged, value);
                     desiredPropertyChanged = 
-                        System.Threading.Interlocked.CompareExchange(ref cf, newPropertyChanged, prevPropertyChanged);
+                        System.Threading.Interlocked.CompareExchange(ref propertyChangedField, newPropertyChanged, prevPropertyChanged);
                 } while ((object)desiredPropertyChanged != (object)prevPropertyChanged);
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = cf;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -421,7 +421,7 @@ namespace CalriVel.BrareDex {
         private string ctryField;
         
         private string[] adrLineField;
-        private System.ComponentModel.PropertyChangedEventHandler cg;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
 
         [XmlElement(Order=0)]
         public AddressType2Code AdrTp {
@@ -547,30 +547,30 @@ namespace CalriVel.BrareDex {
         public event PropertyChangedEventHandler PropertyChanged {
             add {
                 PropertyChangedEventHandler prevPropertyChanged;
-                PropertyChangedEventHandler desiredPropertyChanged = cg;
+                PropertyChangedEventHandler desiredPropertyChanged = propertyChangedField;
                 do {
                     prevPropertyChanged = desiredPropertyChanged;
                     PropertyChangedEventHandler newPropertyChanged = 
                         (PropertyChangedEventHandler)System.Delegate.Combine(prevPropertyChanged, value);
                     desiredPropertyChanged = 
-                        System.Threading.Interlocked.CompareExchange(ref cg, newPropertyChanged, prevPropertyChanged);
+                        System.Threading.Interlocked.CompareExchange(ref propertyChangedField, newPropertyChanged, prevPropertyChanged);
                 } while ((object)desiredPropertyChanged != (object)prevPropertyChanged);
             }
             remove {
                 PropertyChangedEventHandler prevPropertyChanged;
-                PropertyChangedEventHandler desiredPropertyChanged = cg;
+                PropertyChangedEventHandler desiredPropertyChanged = propertyChangedField;
                 do {
                     prevPropertyChanged = desiredPropertyChanged;
                     PropertyChangedEventHandler newPropertyChanged = 
                         (PropertyChangedEventHandler)System.Delegate.Remove(prevPropertyChanged, value);
                     desiredPropertyChanged = 
-                        System.Threading.Interlocked.CompareExchange(ref cg, newPropertyChanged, prevPropertyChanged);
+                        System.Threading.Interlocked.CompareExchange(ref propertyChangedField, newPropertyChanged, prevPropertyChanged);
                 } while ((object)desiredPropertyChanged != (object)prevPropertyChanged);
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = cg;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -585,7 +585,7 @@ namespace CalriVel.BrareDex {
     public class Party6Choice : object, INotifyPropertyChanged {
         
         private object itemField;
-        private System.ComponentModel.PropertyChangedEventHandler ch;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
 
         [XmlElement("OrgId", typeof(OrganisationIdentification4), Order=0)]
         [XmlElement("PrvtId", typeof(PersonIdentification5), Order=0)]
@@ -602,30 +602,30 @@ namespace CalriVel.BrareDex {
         public event PropertyChangedEventHandler PropertyChanged {
             add {
                 PropertyChangedEventHandler prevPropertyChanged;
-                PropertyChangedEventHandler desiredPropertyChanged = ch;
+                PropertyChangedEventHandler desiredPropertyChanged = propertyChangedField;
                 do {
                     prevPropertyChanged = desiredPropertyChanged;
                     PropertyChangedEventHandler newPropertyChanged = 
                         (PropertyChangedEventHandler)System.Delegate.Combine(prevPropertyChanged, value);
                     desiredPropertyChanged = 
-                        System.Threading.Interlocked.CompareExchange(ref ch, newPropertyChanged, prevPropertyChanged);
+                        System.Threading.Interlocked.CompareExchange(ref propertyChangedField, newPropertyChanged, prevPropertyChanged);
                 } while ((object)desiredPropertyChanged != (object)prevPropertyChanged);
             }
             remove {
                 PropertyChangedEventHandler prevPropertyChanged;
-                PropertyChangedEventHandler desiredPropertyChanged = ch;
+                PropertyChangedEventHandler desiredPropertyChanged = propertyChangedField;
                 do {
                     prevPropertyChanged = desiredPropertyChanged;
                     PropertyChangedEventHandler newPropertyChanged = 
                         (PropertyChangedEventHandler)System.Delegate.Remove(prevPropertyChanged, value);
                     desiredPropertyChanged = 
-                        System.Threading.Interlocked.CompareExchange(ref ch, newPropertyChanged, prevPropertyChanged);
+                        System.Threading.Interlocked.CompareExchange(ref propertyChangedField, newPropertyChanged, prevPropertyChanged);
                 } while ((object)desiredPropertyChanged != (object)prevPropertyChanged);
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = ch;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -642,7 +642,7 @@ namespace CalriVel.BrareDex {
         private string bICOrBEIField;
         
         private GenericOrganisationIdentification1[] othrField;
-        private System.ComponentModel.PropertyChangedEventHandler ci;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
 
         [XmlElement(Order=0)]
         public string BICOrBEI {
@@ -669,30 +669,30 @@ namespace CalriVel.BrareDex {
         public event PropertyChangedEventHandler PropertyChanged {
             add {
                 PropertyChangedEventHandler prevPropertyChanged;
-                PropertyChangedEventHandler desiredPropertyChanged = ci;
+                PropertyChangedEventHandler desiredPropertyChanged = propertyChangedField;
                 do {
                     prevPropertyChanged = desiredPropertyChanged;
                     PropertyChangedEventHandler newPropertyChanged = 
                         (PropertyChangedEventHandler)System.Delegate.Combine(prevPropertyChanged, value);
                     desiredPropertyChanged = 
-                        System.Threading.Interlocked.CompareExchange(ref ci, newPropertyChanged, prevPropertyChanged);
+                        System.Threading.Interlocked.CompareExchange(ref propertyChangedField, newPropertyChanged, prevPropertyChanged);
                 } while ((object)desiredPropertyChanged != (object)prevPropertyChanged);
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler prevPropertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler desiredPropertyChanged = ci;
+                System.ComponentModel.PropertyChangedEventHandler desiredPropertyChanged = propertyChangedField;
                 do {
                     prevPropertyChanged = desiredPropertyChanged;
                     System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = 
                         (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(prevPropertyChanged, value);
                     desiredPropertyChanged = 
-                        System.Threading.Interlocked.CompareExchange(ref ci, newPropertyChanged, prevPropertyChanged);
+                        System.Threading.Interlocked.CompareExchange(ref propertyChangedField, newPropertyChanged, prevPropertyChanged);
                 } while ((object)desiredPropertyChanged != (object)prevPropertyChanged);
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = ci;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -711,7 +711,7 @@ namespace CalriVel.BrareDex {
         private OrganisationIdentificationSchemeName1Choice schmeNmField;
         
         private string issrField;
-        private System.ComponentModel.PropertyChangedEventHandler cj;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
 
         [XmlElement(Order=0)]
         public string Id {
@@ -749,30 +749,30 @@ namespace CalriVel.BrareDex {
         public event PropertyChangedEventHandler PropertyChanged {
             add {
                 PropertyChangedEventHandler prevPropertyChanged;
-                PropertyChangedEventHandler desiredPropertyChanged = cj;
+                PropertyChangedEventHandler desiredPropertyChanged = propertyChangedField;
                 do {
                     prevPropertyChanged = desiredPropertyChanged;
                     PropertyChangedEventHandler newPropertyChanged = 
                         (PropertyChangedEventHandler)System.Delegate.Combine(prevPropertyChanged, value);
                     desiredPropertyChanged = 
-                        System.Threading.Interlocked.CompareExchange(ref cj, newPropertyChanged, prevPropertyChanged);
+                        System.Threading.Interlocked.CompareExchange(ref propertyChangedField, newPropertyChanged, prevPropertyChanged);
                 } while ((object)desiredPropertyChanged != (object)prevPropertyChanged);
             }
             remove {
                 PropertyChangedEventHandler prevPropertyChanged;
-                PropertyChangedEventHandler desiredPropertyChanged = cj;
+                PropertyChangedEventHandler desiredPropertyChanged = propertyChangedField;
                 do {
                     prevPropertyChanged = desiredPropertyChanged;
                     PropertyChangedEventHandler newPropertyChanged = 
                         (PropertyChangedEventHandler)System.Delegate.Remove(prevPropertyChanged, value);
                     desiredPropertyChanged = 
-                        System.Threading.Interlocked.CompareExchange(ref cj, newPropertyChanged, prevPropertyChanged);
+                        System.Threading.Interlocked.CompareExchange(ref propertyChangedField, newPropertyChanged, prevPropertyChanged);
                 } while ((object)desiredPropertyChanged != (object)prevPropertyChanged);
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = cj;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -789,7 +789,7 @@ namespace CalriVel.BrareDex {
         private string itemField;
         
         private ItemChoiceType9 itemElementNameField;
-        private System.ComponentModel.PropertyChangedEventHandler ck;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
 
         [XmlElement("Cd", typeof(string), Order=0)]
         [XmlElement("Prtry", typeof(string), Order=0)]
@@ -819,30 +819,30 @@ namespace CalriVel.BrareDex {
         public event PropertyChangedEventHandler PropertyChanged {
             add {
                 PropertyChangedEventHandler prevPropertyChanged;
-                PropertyChangedEventHandler desiredPropertyChanged = ck;
+                PropertyChangedEventHandler desiredPropertyChanged = propertyChangedField;
                 do {
                     prevPropertyChanged = desiredPropertyChanged;
                     PropertyChangedEventHandler newPropertyChanged = 
                         (PropertyChangedEventHandler)System.Delegate.Combine(prevPropertyChanged, value);
                     desiredPropertyChanged = 
-                        System.Threading.Interlocked.CompareExchange(ref ck, newPropertyChanged, prevPropertyChanged);
+                        System.Threading.Interlocked.CompareExchange(ref propertyChangedField, newPropertyChanged, prevPropertyChanged);
                 } while ((object)desiredPropertyChanged != (object)prevPropertyChanged);
             }
             remove {
                 PropertyChangedEventHandler prevPropertyChanged;
-                PropertyChangedEventHandler desiredPropertyChanged = ck;
+                PropertyChangedEventHandler desiredPropertyChanged = propertyChangedField;
                 do {
                     prevPropertyChanged = desiredPropertyChanged;
                     PropertyChangedEventHandler newPropertyChanged = 
                         (PropertyChangedEventHandler)System.Delegate.Remove(prevPropertyChanged, value);
                     desiredPropertyChanged = 
-                        System.Threading.Interlocked.CompareExchange(ref ck, newPropertyChanged, prevPropertyChanged);
+                        System.Threading.Interlocked.CompareExchange(ref propertyChangedField, newPropertyChanged, prevPropertyChanged);
                 } while ((object)desiredPropertyChanged != (object)prevPropertyChanged);
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = ck;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = propertyChangedField;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
