@@ -49,21 +49,21 @@ namespace CalriVel.BrareDex {
         public event PropertyChangedEventHandler PropertyChanged {
             add {
                 PropertyChangedEventHandler handler = this.propertyChangedField;
-                PropertyChangedEventHandler handler2;
+                PropertyChangedEventHandler knownHandler;
                 do {
-                    handler2 = handler;
-                    PropertyChangedEventHandler handler3 = (PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    knownHandler = handler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Combine(knownHandler, value);
+                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, knownHandler);
+                } while ((object)handler != (object)knownHandler);
             }
             remove {
                 PropertyChangedEventHandler handler = this.propertyChangedField;
-                PropertyChangedEventHandler handler2;
+                PropertyChangedEventHandler knownHandler;
                 do {
-                    handler2 = handler;
-                    PropertyChangedEventHandler handler3 = (PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    knownHandler = handler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Remove(knownHandler, value);
+                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, knownHandler);
+                } while ((object)handler != (object)knownHandler);
             }
         }
         
@@ -163,21 +163,21 @@ namespace CalriVel.BrareDex {
         public event PropertyChangedEventHandler PropertyChanged {
             add {
                 PropertyChangedEventHandler handler = this.propertyChangedField;
-                PropertyChangedEventHandler handler2;
+                PropertyChangedEventHandler knownHandler;
                 do {
-                    handler2 = handler;
-                    PropertyChangedEventHandler handler3 = (PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    knownHandler = handler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Combine(knownHandler, value);
+                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, knownHandler);
+                } while ((object)handler != (object)knownHandler);
             }
             remove {
                 PropertyChangedEventHandler handler = this.propertyChangedField;
-                PropertyChangedEventHandler handler2;
+                PropertyChangedEventHandler knownHandler;
                 do {
-                    handler2 = handler;
-                    PropertyChangedEventHandler handler3 = (PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    knownHandler = handler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Remove(knownHandler, value);
+                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, knownHandler);
+                } while ((object)handler != (object)knownHandler);
             }
         }
         
@@ -232,21 +232,21 @@ namespace CalriVel.BrareDex {
         public event PropertyChangedEventHandler PropertyChanged {
             add {
                 PropertyChangedEventHandler handler = this.propertyChangedField;
-                PropertyChangedEventHandler handler2;
+                PropertyChangedEventHandler knownHandler;
                 do {
-                    handler2 = handler;
-                    PropertyChangedEventHandler handler3 = (PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    knownHandler = handler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Combine(knownHandler, value);
+                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, knownHandler);
+                } while ((object)handler != (object)knownHandler);
             }
             remove {
                 PropertyChangedEventHandler handler = this.propertyChangedField;
-                PropertyChangedEventHandler handler2;
+                PropertyChangedEventHandler knownHandler;
                 do {
-                    handler2 = handler;
-                    PropertyChangedEventHandler handler3 = (PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    knownHandler = handler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Remove(knownHandler, value);
+                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, knownHandler);
+                } while ((object)handler != (object)knownHandler);
             }
         }
         
@@ -331,21 +331,21 @@ namespace CalriVel.BrareDex {
         public event PropertyChangedEventHandler PropertyChanged {
             add {
                 PropertyChangedEventHandler handler = this.propertyChangedField;
-                PropertyChangedEventHandler handler2;
+                PropertyChangedEventHandler knownHandler;
                 do {
-                    handler2 = handler;
-                    PropertyChangedEventHandler handler3 = (PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    knownHandler = handler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Combine(knownHandler, value);
+                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, knownHandler);
+                } while ((object)handler != (object)knownHandler);
             }
             remove {
                 PropertyChangedEventHandler handler = this.propertyChangedField;
-                PropertyChangedEventHandler handler2;
+                PropertyChangedEventHandler knownHandler;
                 do {
-                    handler2 = handler;
-                    PropertyChangedEventHandler handler3 = (PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    knownHandler = handler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Remove(knownHandler, value);
+                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, knownHandler);
+                } while ((object)handler != (object)knownHandler);
             }
         }
         
@@ -400,21 +400,21 @@ namespace CalriVel.BrareDex {
         public event PropertyChangedEventHandler PropertyChanged {
             add {
                 PropertyChangedEventHandler handler = this.propertyChangedField;
-                PropertyChangedEventHandler handler2;
+                PropertyChangedEventHandler knownHandler;
                 do {
-                    handler2 = handler;
-                    PropertyChangedEventHandler handler3 = (PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    knownHandler = handler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Combine(knownHandler, value);
+                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, knownHandler);
+                } while ((object)handler != (object)knownHandler);
             }
             remove {
                 PropertyChangedEventHandler handler = this.propertyChangedField;
-                PropertyChangedEventHandler handler2;
+                PropertyChangedEventHandler knownHandler;
                 do {
-                    handler2 = handler;
-                    PropertyChangedEventHandler handler3 = (PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    knownHandler = handler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Remove(knownHandler, value);
+                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, knownHandler);
+                } while ((object)handler != (object)knownHandler);
             }
         }
         
@@ -484,21 +484,21 @@ namespace CalriVel.BrareDex {
         public event PropertyChangedEventHandler PropertyChanged {
             add {
                 PropertyChangedEventHandler handler = this.propertyChangedField;
-                PropertyChangedEventHandler handler2;
+                PropertyChangedEventHandler knownHandler;
                 do {
-                    handler2 = handler;
-                    PropertyChangedEventHandler handler3 = (PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    knownHandler = handler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Combine(knownHandler, value);
+                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, knownHandler);
+                } while ((object)handler != (object)knownHandler);
             }
             remove {
                 PropertyChangedEventHandler handler = this.propertyChangedField;
-                PropertyChangedEventHandler handler2;
+                PropertyChangedEventHandler knownHandler;
                 do {
-                    handler2 = handler;
-                    PropertyChangedEventHandler handler3 = (PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    knownHandler = handler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Remove(knownHandler, value);
+                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, knownHandler);
+                } while ((object)handler != (object)knownHandler);
             }
         }
         
@@ -532,21 +532,21 @@ namespace CalriVel.BrareDex {
         public event PropertyChangedEventHandler PropertyChanged {
             add {
                 PropertyChangedEventHandler handler = this.propertyChangedField;
-                PropertyChangedEventHandler handler2;
+                PropertyChangedEventHandler knownHandler;
                 do {
-                    handler2 = handler;
-                    PropertyChangedEventHandler handler3 = (PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    knownHandler = handler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Combine(knownHandler, value);
+                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, knownHandler);
+                } while ((object)handler != (object)knownHandler);
             }
             remove {
                 PropertyChangedEventHandler handler = this.propertyChangedField;
-                PropertyChangedEventHandler handler2;
+                PropertyChangedEventHandler knownHandler;
                 do {
-                    handler2 = handler;
-                    PropertyChangedEventHandler handler3 = (PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    knownHandler = handler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Remove(knownHandler, value);
+                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, knownHandler);
+                } while ((object)handler != (object)knownHandler);
             }
         }
         
@@ -580,21 +580,21 @@ namespace CalriVel.BrareDex {
         public event PropertyChangedEventHandler PropertyChanged {
             add {
                 PropertyChangedEventHandler handler = this.propertyChangedField;
-                PropertyChangedEventHandler handler2;
+                PropertyChangedEventHandler knownHandler;
                 do {
-                    handler2 = handler;
-                    PropertyChangedEventHandler handler3 = (PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    knownHandler = handler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Combine(knownHandler, value);
+                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, knownHandler);
+                } while ((object)handler != (object)knownHandler);
             }
             remove {
                 PropertyChangedEventHandler handler = this.propertyChangedField;
-                PropertyChangedEventHandler handler2;
+                PropertyChangedEventHandler knownHandler;
                 do {
-                    handler2 = handler;
-                    PropertyChangedEventHandler handler3 = (PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    knownHandler = handler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Remove(knownHandler, value);
+                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, knownHandler);
+                } while ((object)handler != (object)knownHandler);
             }
         }
         
@@ -640,21 +640,21 @@ namespace CalriVel.BrareDex {
         public event PropertyChangedEventHandler PropertyChanged {
             add {
                 PropertyChangedEventHandler handler = this.propertyChangedField;
-                PropertyChangedEventHandler handler2;
+                PropertyChangedEventHandler knownHandler;
                 do {
-                    handler2 = handler;
-                    PropertyChangedEventHandler handler3 = (PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    knownHandler = handler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Combine(knownHandler, value);
+                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, knownHandler);
+                } while ((object)handler != (object)knownHandler);
             }
             remove {
                 PropertyChangedEventHandler handler = this.propertyChangedField;
-                PropertyChangedEventHandler handler2;
+                PropertyChangedEventHandler knownHandler;
                 do {
-                    handler2 = handler;
-                    PropertyChangedEventHandler handler3 = (PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    knownHandler = handler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Remove(knownHandler, value);
+                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, knownHandler);
+                } while ((object)handler != (object)knownHandler);
             }
         }
         
@@ -688,21 +688,21 @@ namespace CalriVel.BrareDex {
         public event PropertyChangedEventHandler PropertyChanged {
             add {
                 PropertyChangedEventHandler handler = this.propertyChangedField;
-                PropertyChangedEventHandler handler2;
+                PropertyChangedEventHandler knownHandler;
                 do {
-                    handler2 = handler;
-                    PropertyChangedEventHandler handler3 = (PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    knownHandler = handler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Combine(knownHandler, value);
+                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, knownHandler);
+                } while ((object)handler != (object)knownHandler);
             }
             remove {
                 PropertyChangedEventHandler handler = this.propertyChangedField;
-                PropertyChangedEventHandler handler2;
+                PropertyChangedEventHandler knownHandler;
                 do {
-                    handler2 = handler;
-                    PropertyChangedEventHandler handler3 = (PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    knownHandler = handler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Remove(knownHandler, value);
+                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, knownHandler);
+                } while ((object)handler != (object)knownHandler);
             }
         }
         
@@ -736,21 +736,21 @@ namespace CalriVel.BrareDex {
         public event PropertyChangedEventHandler PropertyChanged {
             add {
                 PropertyChangedEventHandler handler = this.propertyChangedField;
-                PropertyChangedEventHandler handler2;
+                PropertyChangedEventHandler knownHandler;
                 do {
-                    handler2 = handler;
-                    PropertyChangedEventHandler handler3 = (PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    knownHandler = handler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Combine(knownHandler, value);
+                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, knownHandler);
+                } while ((object)handler != (object)knownHandler);
             }
             remove {
                 PropertyChangedEventHandler handler = this.propertyChangedField;
-                PropertyChangedEventHandler handler2;
+                PropertyChangedEventHandler knownHandler;
                 do {
-                    handler2 = handler;
-                    PropertyChangedEventHandler handler3 = (PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+                    knownHandler = handler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Remove(knownHandler, value);
+                    handler = Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, knownHandler);
+                } while ((object)handler != (object)knownHandler);
             }
         }
         
